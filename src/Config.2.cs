@@ -71,11 +71,11 @@ namespace Config
 
         private void HandleVersionData(byte[] data, SpecifiedDevice device)
         {
-            // Data events may arrive off the UI thread, so rerun this on the label's thread before
+            // Data events may arrive off the UI thread, so rerun this on the form's thread before
             // touching controls or the timer.
-            if (this.lblSerialNumber.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                this.lblSerialNumber.Invoke(new Action<byte[], SpecifiedDevice>(HandleVersionData), data, device);
+                this.Invoke(new Action<byte[], SpecifiedDevice>(HandleVersionData), data, device);
                 return;
             }
 

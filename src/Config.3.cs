@@ -67,8 +67,8 @@ namespace Config
         private void HideControls()
         {
             // These three buttons act on a connected device and are hidden together. ShowControls
-            // sets the same six controls to the opposite values, so both methods must be changed
-            // in step when a control is added.
+            // sets the same six controls back, the serial number and debug buttons only in debug
+            // mode, so both methods must be changed in step when a control is added.
             btnSN.Visible = false;
             btnDebug.Visible = false;
             btnSave.Visible = false;
@@ -85,10 +85,10 @@ namespace Config
         /// </summary>
         private void ShowControls(SpecifiedDevice device)
         {
-            // The exact mirror of HideControls. Every control set there is set here to the
-            // opposite visibility.
-            btnSN.Visible = true;
-            btnDebug.Visible = true;
+            // Mirrors HideControls, except that the serial number and debug buttons are shown only
+            // in debug mode, as Config_Load sets them.
+            btnSN.Visible = this.debug;
+            btnDebug.Visible = this.debug;
             btnSave.Visible = true;
 
             // The no-device label is hidden while the device-specific controls are shown, so only

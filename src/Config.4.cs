@@ -3,7 +3,6 @@ namespace Config
     using System;
     using System.Linq;
     using System.Windows.Forms;
-    using UniversalHID;
 
     internal partial class Config : Form
     {
@@ -747,10 +746,10 @@ namespace Config
             // A new Random is seeded from the system clock on each click, so two clicks in quick
             // succession can draw the same number.
             Random random = new Random();
-            // Random.Next excludes its upper bound, so each digit byte falls in 0x30 to 0x38, the
-            // ASCII digits 0 to 8. The buffer is five bytes, 0 and 1 followed by the three digit
+            // Random.Next excludes its upper bound, so each digit byte falls in 0x30 to 0x39, the
+            // ASCII digits 0 to 9. The buffer is five bytes, 0 and 1 followed by the three digit
             // bytes, and is sent at that length rather than padded to FeatureReportLenght.
-            byte[] data = new byte[] { 0, 1, (byte) random.Next(0x30, 0x39), (byte) random.Next(0x30, 0x39), (byte) random.Next(0x30, 0x39) };
+            byte[] data = new byte[] { 0, 1, (byte) random.Next(0x30, 0x3A), (byte) random.Next(0x30, 0x3A), (byte) random.Next(0x30, 0x3A) };
             // Subtracting 0x30 shows each ASCII digit as its numeric value, so bytes 0x34, 0x30
             // and 0x37 appear as "Set SN 4-0-7?". Answering No sends nothing.
             if (MessageBox.Show(string.Format("Set SN {0}-{1}-{2}?", data[2] - 0x30, data[3] - 0x30, data[4] - 0x30), "", MessageBoxButtons.YesNo) == DialogResult.Yes)

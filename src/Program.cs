@@ -2,13 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using BufferedItems;
-using IOCards;
-using PhidgetHelpers;
-using GamecubeControllers;
-using MigratedEncoders;
-using MiscUtilites;
-
 namespace Config
 {
     partial class Config : System.Windows.Forms.Form
@@ -236,5 +229,20 @@ namespace Config
             loadingConfiguration = false;
         }
         #endregion
+    }
+
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application. A /debug switch on the command line opens
+        /// the form in debug mode.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Config(args.Contains("/debug")));
+        }
     }
 }

@@ -61,7 +61,7 @@ namespace Config
 
         public bool UnregisterHandle()
         {
-            return Win32Usb.UnregisterForUsbEvents(handle);
+            return Win32Usb.UnregisterForUsbEvents(usb_event_handle);
         }
 
         /// <summary>
