@@ -186,6 +186,7 @@ namespace Config
         public static int HidP_GetCaps(IntPtr lpData, out HidCaps oCaps)
         {
             oCaps = new HidCaps { FeatureReportByteLength = FeatureReportLength };
+            // HIDP_STATUS_SUCCESS
             return 0x110000;
         }
 
