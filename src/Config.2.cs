@@ -98,8 +98,9 @@ namespace Config
                     this.HandleVersionData(e.Data, e.SpecifiedDevice);
                     break;
                 case 3:
-                    if (this.b != null)
-                        this.b(this, new ButtonPressedEventArgs { ButtonNumber = e.Data[2] });
+                    EventHandler<ButtonPressedEventArgs> handler = this.b;
+                    if (handler != null)
+                        handler(this, new ButtonPressedEventArgs { ButtonNumber = e.Data[2] });
                     break;
             }
         }

@@ -21,8 +21,7 @@ namespace Config
                 return;
             }
             // Only this product ID gets a configuration payload. For any other connected device
-            // nothing is built or sent here, yet the message and the two-byte send below still
-            // run.
+            // nothing is built, sent or reported here.
             if (device.ProductId == 0x4EB2)
             {
                 // A new array starts all zero. Each flag byte must be set to all ones before its
@@ -725,16 +724,15 @@ namespace Config
                 buffer2[0] = 0;
                 data.CopyTo(buffer2, 1);
                 device.SendData(buffer2);
+                // MessageBox.Show blocks, so the two-byte send below happens only after the user
+                // closes the message.
+                MessageBox.Show("Configuration set");
+                SpecifiedDevice device2 = device;
+                // Both bytes of this buffer are zero. It goes to the same device after the
+                // configuration, and its length is 2 rather than FeatureReportLenght.
+                byte[] buffer = new byte[2];
+                device2.SendData(buffer);
             }
-            // MessageBox.Show blocks, so the two-byte send below happens only after the user
-            // closes the message.
-            MessageBox.Show("Configuration set");
-            SpecifiedDevice device2 = device;
-            // Both bytes of this buffer are zero. It goes to the same device after the
-            // configuration, whatever the product ID, and its length is 2 rather than
-            // FeatureReportLenght.
-            byte[] buffer = new byte[2];
-            device2.SendData(buffer);
         }
 
         /// <summary>

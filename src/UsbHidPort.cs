@@ -155,9 +155,12 @@ namespace Config
             }
 
             // dispose devices
-            foreach (SpecifiedDevice specifiedDevice in ConnectedDevices)
+            if (ConnectedDevices != null)
             {
-                specifiedDevice.Dispose();
+                foreach (SpecifiedDevice specifiedDevice in ConnectedDevices)
+                {
+                    specifiedDevice.Dispose();
+                }
             }
 
             UnregisterHandle();
