@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Config.Tests
 {
-    public class FormJobsTests
+    public class ConfigFormTests
     {
         private static Board Shown(bool debug, string settings)
         {
