@@ -9,7 +9,7 @@ namespace Config
         {
             add
             {
-                EventHandler<ButtonPressedEventArgs> current = this.b;
+                EventHandler<ButtonPressedEventArgs> current = this.buttonPressed;
                 EventHandler<ButtonPressedEventArgs> previous;
                 // Retry until the swap succeeds, so a concurrent add or remove from another thread
                 // is never lost between reading the list and storing the new one.
@@ -17,13 +17,13 @@ namespace Config
                 {
                     previous = current;
                     var combined = (EventHandler<ButtonPressedEventArgs>)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.b, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.buttonPressed, combined, previous);
                 }
                 while (current != previous);
             }
             remove
             {
-                EventHandler<ButtonPressedEventArgs> current = this.b;
+                EventHandler<ButtonPressedEventArgs> current = this.buttonPressed;
                 EventHandler<ButtonPressedEventArgs> previous;
                 // Same retry loop as add, so a removal cannot overwrite a change made by another
                 // thread.
@@ -31,7 +31,7 @@ namespace Config
                 {
                     previous = current;
                     var remaining = (EventHandler<ButtonPressedEventArgs>)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.b, remaining, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.buttonPressed, remaining, previous);
                 }
                 while (current != previous);
             }
@@ -98,7 +98,7 @@ namespace Config
                     this.HandleVersionData(e.Data, e.SpecifiedDevice);
                     break;
                 case 3:
-                    EventHandler<ButtonPressedEventArgs> handler = this.b;
+                    EventHandler<ButtonPressedEventArgs> handler = this.buttonPressed;
                     if (handler != null)
                         handler(this, new ButtonPressedEventArgs { ButtonNumber = e.Data[2] });
                     break;

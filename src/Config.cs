@@ -10,7 +10,7 @@ namespace Config
     #region Controls
 
     private IContainer components;
-    private EventHandler<ButtonPressedEventArgs> b;
+    private EventHandler<ButtonPressedEventArgs> buttonPressed;
     /// <summary>
     /// Readonly, so the port reference can only be set in a constructor and stays the same object
     /// for the form's lifetime.

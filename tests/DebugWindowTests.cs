@@ -29,7 +29,7 @@ namespace Config.Tests
                 Board.WaitFor(() => !File.Exists(board.File("one.press")));
                 Board.Pump();
                 Assert.Equal(new object[] { (byte) 5 }, buttons.Items.Cast<object>());
-                Assert.Null(typeof(Config).GetField("b", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(board.Form));
+                Assert.Null(typeof(Config).GetField("buttonPressed", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(board.Form));
             }
         }
     }
