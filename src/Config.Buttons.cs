@@ -27,9 +27,9 @@ namespace Config
                 // A new array starts all zero. Each flag byte must be set to all ones before its
                 // checks are ANDed in, or it stays 0 whatever is checked.
                 data = new byte[26];
-                // The first payload byte is fixed at 2 for this product. It comes ahead of the
-                // three flag blocks and the polling byte at index 25.
-                data[0] = 2;
+                // The first payload byte is the command, fixed for this product. It comes ahead of
+                // the three flag blocks and the polling byte at index 25.
+                data[0] = (byte) Command.SetButtonsConfiguration;
                 // Bytes 1 to 8 carry the 64 rotary switch flags, active low: every bit starts at 1
                 // and a checked box clears its bit. Within each byte the lowest-numbered switch is
                 // bit 7 and the highest is bit 0. Checking only switches 01 and 03 leaves data[1]
@@ -745,9 +745,9 @@ namespace Config
             // succession can draw the same number.
             Random random = new Random();
             // Random.Next excludes its upper bound, so each digit byte falls in 0x30 to 0x39, the
-            // ASCII digits 0 to 9. The buffer is five bytes, 0 and 1 followed by the three digit
-            // bytes, and is sent at that length rather than padded to FeatureReportLenght.
-            byte[] data = new byte[] { 0, 1, (byte) random.Next(0x30, 0x3A), (byte) random.Next(0x30, 0x3A), (byte) random.Next(0x30, 0x3A) };
+            // ASCII digits 0 to 9. The buffer is five bytes, 0 and the command followed by the three
+            // digit bytes, and is sent at that length rather than padded to FeatureReportLenght.
+            byte[] data = new byte[] { 0, (byte) Command.SetSerialNumber, (byte) random.Next(0x30, 0x3A), (byte) random.Next(0x30, 0x3A), (byte) random.Next(0x30, 0x3A) };
             // Subtracting 0x30 shows each ASCII digit as its numeric value, so bytes 0x34, 0x30
             // and 0x37 appear as "Set SN 4-0-7?". Answering No sends nothing.
             if (MessageBox.Show(string.Format("Set SN {0}-{1}-{2}?", data[2] - 0x30, data[3] - 0x30, data[4] - 0x30), "", MessageBoxButtons.YesNo) == DialogResult.Yes)

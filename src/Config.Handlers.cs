@@ -125,9 +125,8 @@ namespace Config
         // notifies USBLib of a device add / remove event.
         protected override void WndProc(ref Message m)
         {
-            // 0x0219 is WM_DEVICECHANGE. Only that message is handed to the USB library; every
-            // other message skips it.
-            if (m.Msg == 0x0219)
+            // Only WM_DEVICECHANGE is handed to the USB library; every other message skips it.
+            if (m.Msg == Win32Usb.WM_DEVICECHANGE)
             {
                 usb.ParseMessages(m);
             }

@@ -90,14 +90,14 @@ namespace Config
 
         private void usb_DataRecieved(object sender, DataRecievedEventArgs e)
         {
-            // Byte 1 selects the report kind: 0 is a version reply, 3 a button press; others are
+            // Byte 1 selects the report kind: a version reply or a button press; others are
             // ignored.
-            switch (e.Data[1])
+            switch ((Command) e.Data[1])
             {
-                case 0:
+                case Command.ReadVersion:
                     this.HandleVersionData(e.Data, e.SpecifiedDevice);
                     break;
-                case 3:
+                case Command.ButtonPressed:
                     EventHandler<ButtonPressedEventArgs> handler = this.buttonPressed;
                     if (handler != null)
                         handler(this, new ButtonPressedEventArgs { ButtonNumber = e.Data[2] });

@@ -479,6 +479,6 @@ namespace Config
             public Byte ButtonNumber;
         }
 
-        internal enum Command : byte { ReadVersion, SetSerialNmber, SetButtonsConfiguration, ButtonPressed };
+        internal enum Command : byte { ReadVersion, SetSerialNumber, SetButtonsConfiguration, ButtonPressed };
     }
 }

@@ -25,7 +25,7 @@ namespace Config
             // toggled. Bytes 0 to 2 are not read here, and the layout starts at index 3. The data
             // array must hold at least 28 bytes. A shorter array throws IndexOutOfRangeException
             // partway through, after some boxes have already been updated.
-            if (device.ProductId == 20146)
+            if (device.ProductId == 0x4EB2)
             {
                 // Adjust And Set Config
                 chkRotarySwitch01.Checked = (data[3] & Convert.ToByte("10000000", 2)) == 0 ? true : false;

@@ -221,7 +221,7 @@ namespace Config
                             open.Pending[3 + i] = Convert.ToByte(board[4].Substring(i * 2, 2), 16);
                         }
                         break;
-                    case Config.Command.SetSerialNmber:
+                    case Config.Command.SetSerialNumber:
                         board[2] = Encoding.ASCII.GetString(lpReportBuffer, 2, 3);
                         WriteBoard(open.Path, board);
                         break;
