@@ -422,134 +422,133 @@ namespace Config
                 {
                     data[15] &= Convert.ToByte("11111100", 2);
                 }
-                // Index 0x10 is byte 16, the last encoder byte, covering pairs 57 to 64.
-                data[0x10] = Convert.ToByte("11111111", 2);
+                // Byte 16 is the last encoder byte, covering pairs 57 to 64.
+                data[16] = Convert.ToByte("11111111", 2);
                 if (this.chkRotaryEncoders5758.Checked)
                 {
-                    data[0x10] &= Convert.ToByte("00111111", 2);
+                    data[16] &= Convert.ToByte("00111111", 2);
                 }
                 if (this.chkRotaryEncoders5960.Checked)
                 {
-                    data[0x10] &= Convert.ToByte("11001111", 2);
+                    data[16] &= Convert.ToByte("11001111", 2);
                 }
                 if (this.chkRotaryEncoders6162.Checked)
                 {
-                    data[0x10] &= Convert.ToByte("11110011", 2);
+                    data[16] &= Convert.ToByte("11110011", 2);
                 }
                 if (this.chkRotaryEncoders6364.Checked)
                 {
-                    data[0x10] &= Convert.ToByte("11111100", 2);
+                    data[16] &= Convert.ToByte("11111100", 2);
                 }
                 // All eight toggle bytes, 17 to 24, are set to all ones before any toggle box is
                 // read. The checks below each AND into a byte that must already hold its starting
-                // value. Index 20 is written in decimal but lies in the same run between 0x13 and
-                // 0x15.
-                data[0x11] = Convert.ToByte("11111111", 2);
-                data[0x12] = Convert.ToByte("11111111", 2);
-                data[0x13] = Convert.ToByte("11111111", 2);
+                // value.
+                data[17] = Convert.ToByte("11111111", 2);
+                data[18] = Convert.ToByte("11111111", 2);
+                data[19] = Convert.ToByte("11111111", 2);
                 data[20] = Convert.ToByte("11111111", 2);
-                data[0x15] = Convert.ToByte("11111111", 2);
-                data[0x16] = Convert.ToByte("11111111", 2);
-                data[0x17] = Convert.ToByte("11111111", 2);
-                data[0x18] = Convert.ToByte("11111111", 2);
+                data[21] = Convert.ToByte("11111111", 2);
+                data[22] = Convert.ToByte("11111111", 2);
+                data[23] = Convert.ToByte("11111111", 2);
+                data[24] = Convert.ToByte("11111111", 2);
                 // Toggle switches follow the rotary switch layout: switch n sits in byte 17 + (n -
                 // 1) / 8 at bit 7 - (n - 1) % 8. For example, switch 10 clears bit 6 of
-                // data[0x12].
+                // data[18].
                 if (this.chkToggleSwitch01.Checked)
                 {
-                    data[0x11] &= Convert.ToByte("01111111", 2);
+                    data[17] &= Convert.ToByte("01111111", 2);
                 }
                 if (this.chkToggleSwitch02.Checked)
                 {
-                    data[0x11] &= Convert.ToByte("10111111", 2);
+                    data[17] &= Convert.ToByte("10111111", 2);
                 }
                 if (this.chkToggleSwitch03.Checked)
                 {
-                    data[0x11] &= Convert.ToByte("11011111", 2);
+                    data[17] &= Convert.ToByte("11011111", 2);
                 }
                 if (this.chkToggleSwitch04.Checked)
                 {
-                    data[0x11] &= Convert.ToByte("11101111", 2);
+                    data[17] &= Convert.ToByte("11101111", 2);
                 }
                 if (this.chkToggleSwitch05.Checked)
                 {
-                    data[0x11] &= Convert.ToByte("11110111", 2);
+                    data[17] &= Convert.ToByte("11110111", 2);
                 }
                 if (this.chkToggleSwitch06.Checked)
                 {
-                    data[0x11] &= Convert.ToByte("11111011", 2);
+                    data[17] &= Convert.ToByte("11111011", 2);
                 }
                 if (this.chkToggleSwitch07.Checked)
                 {
-                    data[0x11] &= Convert.ToByte("11111101", 2);
+                    data[17] &= Convert.ToByte("11111101", 2);
                 }
                 if (this.chkToggleSwitch08.Checked)
                 {
-                    data[0x11] &= Convert.ToByte("11111110", 2);
+                    data[17] &= Convert.ToByte("11111110", 2);
                 }
                 if (this.chkToggleSwitch09.Checked)
                 {
-                    data[0x12] &= Convert.ToByte("01111111", 2);
+                    data[18] &= Convert.ToByte("01111111", 2);
                 }
                 if (this.chkToggleSwitch10.Checked)
                 {
-                    data[0x12] &= Convert.ToByte("10111111", 2);
+                    data[18] &= Convert.ToByte("10111111", 2);
                 }
                 if (this.chkToggleSwitch11.Checked)
                 {
-                    data[0x12] &= Convert.ToByte("11011111", 2);
+                    data[18] &= Convert.ToByte("11011111", 2);
                 }
                 if (this.chkToggleSwitch12.Checked)
                 {
-                    data[0x12] &= Convert.ToByte("11101111", 2);
+                    data[18] &= Convert.ToByte("11101111", 2);
                 }
                 if (this.chkToggleSwitch13.Checked)
                 {
-                    data[0x12] &= Convert.ToByte("11110111", 2);
+                    data[18] &= Convert.ToByte("11110111", 2);
                 }
                 if (this.chkToggleSwitch14.Checked)
                 {
-                    data[0x12] &= Convert.ToByte("11111011", 2);
+                    data[18] &= Convert.ToByte("11111011", 2);
                 }
                 if (this.chkToggleSwitch15.Checked)
                 {
-                    data[0x12] &= Convert.ToByte("11111101", 2);
+                    data[18] &= Convert.ToByte("11111101", 2);
                 }
                 if (this.chkToggleSwitch16.Checked)
                 {
-                    data[0x12] &= Convert.ToByte("11111110", 2);
+                    data[18] &= Convert.ToByte("11111110", 2);
                 }
                 if (this.chkToggleSwitch17.Checked)
                 {
-                    data[0x13] &= Convert.ToByte("01111111", 2);
+                    data[19] &= Convert.ToByte("01111111", 2);
                 }
                 if (this.chkToggleSwitch18.Checked)
                 {
-                    data[0x13] &= Convert.ToByte("10111111", 2);
+                    data[19] &= Convert.ToByte("10111111", 2);
                 }
                 if (this.chkToggleSwitch19.Checked)
                 {
-                    data[0x13] &= Convert.ToByte("11011111", 2);
+                    data[19] &= Convert.ToByte("11011111", 2);
                 }
                 if (this.chkToggleSwitch20.Checked)
                 {
-                    data[0x13] &= Convert.ToByte("11101111", 2);
+                    data[19] &= Convert.ToByte("11101111", 2);
                 }
                 if (this.chkToggleSwitch21.Checked)
                 {
-                    data[0x13] &= Convert.ToByte("11110111", 2);
+                    data[19] &= Convert.ToByte("11110111", 2);
                 }
                 if (this.chkToggleSwitch22.Checked)
                 {
-                    data[0x13] &= Convert.ToByte("11111011", 2);
+                    data[19] &= Convert.ToByte("11111011", 2);
                 }
                 if (this.chkToggleSwitch23.Checked)
                 {
-                    data[0x13] &= Convert.ToByte("11111101", 2);
+                    data[19] &= Convert.ToByte("11111101", 2);
                 }
                 if (this.chkToggleSwitch24.Checked)
                 {
-                    data[0x13] &= Convert.ToByte("11111110", 2);
+                    data[19] &= Convert.ToByte("11111110", 2);
                 }
                 if (this.chkToggleSwitch25.Checked)
                 {
@@ -585,153 +584,152 @@ namespace Config
                 }
                 if (this.chkToggleSwitch33.Checked)
                 {
-                    data[0x15] &= Convert.ToByte("01111111", 2);
+                    data[21] &= Convert.ToByte("01111111", 2);
                 }
                 if (this.chkToggleSwitch34.Checked)
                 {
-                    data[0x15] &= Convert.ToByte("10111111", 2);
+                    data[21] &= Convert.ToByte("10111111", 2);
                 }
                 if (this.chkToggleSwitch35.Checked)
                 {
-                    data[0x15] &= Convert.ToByte("11011111", 2);
+                    data[21] &= Convert.ToByte("11011111", 2);
                 }
                 if (this.chkToggleSwitch36.Checked)
                 {
-                    data[0x15] &= Convert.ToByte("11101111", 2);
+                    data[21] &= Convert.ToByte("11101111", 2);
                 }
                 if (this.chkToggleSwitch37.Checked)
                 {
-                    data[0x15] &= Convert.ToByte("11110111", 2);
+                    data[21] &= Convert.ToByte("11110111", 2);
                 }
                 if (this.chkToggleSwitch38.Checked)
                 {
-                    data[0x15] &= Convert.ToByte("11111011", 2);
+                    data[21] &= Convert.ToByte("11111011", 2);
                 }
                 if (this.chkToggleSwitch39.Checked)
                 {
-                    data[0x15] &= Convert.ToByte("11111101", 2);
+                    data[21] &= Convert.ToByte("11111101", 2);
                 }
                 if (this.chkToggleSwitch40.Checked)
                 {
-                    data[0x15] &= Convert.ToByte("11111110", 2);
+                    data[21] &= Convert.ToByte("11111110", 2);
                 }
                 if (this.chkToggleSwitch41.Checked)
                 {
-                    data[0x16] &= Convert.ToByte("01111111", 2);
+                    data[22] &= Convert.ToByte("01111111", 2);
                 }
                 if (this.chkToggleSwitch42.Checked)
                 {
-                    data[0x16] &= Convert.ToByte("10111111", 2);
+                    data[22] &= Convert.ToByte("10111111", 2);
                 }
                 if (this.chkToggleSwitch43.Checked)
                 {
-                    data[0x16] &= Convert.ToByte("11011111", 2);
+                    data[22] &= Convert.ToByte("11011111", 2);
                 }
                 if (this.chkToggleSwitch44.Checked)
                 {
-                    data[0x16] &= Convert.ToByte("11101111", 2);
+                    data[22] &= Convert.ToByte("11101111", 2);
                 }
                 if (this.chkToggleSwitch45.Checked)
                 {
-                    data[0x16] &= Convert.ToByte("11110111", 2);
+                    data[22] &= Convert.ToByte("11110111", 2);
                 }
                 if (this.chkToggleSwitch46.Checked)
                 {
-                    data[0x16] &= Convert.ToByte("11111011", 2);
+                    data[22] &= Convert.ToByte("11111011", 2);
                 }
                 if (this.chkToggleSwitch47.Checked)
                 {
-                    data[0x16] &= Convert.ToByte("11111101", 2);
+                    data[22] &= Convert.ToByte("11111101", 2);
                 }
                 if (this.chkToggleSwitch48.Checked)
                 {
-                    data[0x16] &= Convert.ToByte("11111110", 2);
+                    data[22] &= Convert.ToByte("11111110", 2);
                 }
                 if (this.chkToggleSwitch49.Checked)
                 {
-                    data[0x17] &= Convert.ToByte("01111111", 2);
+                    data[23] &= Convert.ToByte("01111111", 2);
                 }
                 if (this.chkToggleSwitch50.Checked)
                 {
-                    data[0x17] &= Convert.ToByte("10111111", 2);
+                    data[23] &= Convert.ToByte("10111111", 2);
                 }
                 if (this.chkToggleSwitch51.Checked)
                 {
-                    data[0x17] &= Convert.ToByte("11011111", 2);
+                    data[23] &= Convert.ToByte("11011111", 2);
                 }
                 if (this.chkToggleSwitch52.Checked)
                 {
-                    data[0x17] &= Convert.ToByte("11101111", 2);
+                    data[23] &= Convert.ToByte("11101111", 2);
                 }
                 if (this.chkToggleSwitch53.Checked)
                 {
-                    data[0x17] &= Convert.ToByte("11110111", 2);
+                    data[23] &= Convert.ToByte("11110111", 2);
                 }
                 if (this.chkToggleSwitch54.Checked)
                 {
-                    data[0x17] &= Convert.ToByte("11111011", 2);
+                    data[23] &= Convert.ToByte("11111011", 2);
                 }
                 if (this.chkToggleSwitch55.Checked)
                 {
-                    data[0x17] &= Convert.ToByte("11111101", 2);
+                    data[23] &= Convert.ToByte("11111101", 2);
                 }
                 if (this.chkToggleSwitch56.Checked)
                 {
-                    data[0x17] &= Convert.ToByte("11111110", 2);
+                    data[23] &= Convert.ToByte("11111110", 2);
                 }
                 if (this.chkToggleSwitch57.Checked)
                 {
-                    data[0x18] &= Convert.ToByte("01111111", 2);
+                    data[24] &= Convert.ToByte("01111111", 2);
                 }
                 if (this.chkToggleSwitch58.Checked)
                 {
-                    data[0x18] &= Convert.ToByte("10111111", 2);
+                    data[24] &= Convert.ToByte("10111111", 2);
                 }
                 if (this.chkToggleSwitch59.Checked)
                 {
-                    data[0x18] &= Convert.ToByte("11011111", 2);
+                    data[24] &= Convert.ToByte("11011111", 2);
                 }
                 if (this.chkToggleSwitch60.Checked)
                 {
-                    data[0x18] &= Convert.ToByte("11101111", 2);
+                    data[24] &= Convert.ToByte("11101111", 2);
                 }
                 if (this.chkToggleSwitch61.Checked)
                 {
-                    data[0x18] &= Convert.ToByte("11110111", 2);
+                    data[24] &= Convert.ToByte("11110111", 2);
                 }
                 if (this.chkToggleSwitch62.Checked)
                 {
-                    data[0x18] &= Convert.ToByte("11111011", 2);
+                    data[24] &= Convert.ToByte("11111011", 2);
                 }
                 if (this.chkToggleSwitch63.Checked)
                 {
-                    data[0x18] &= Convert.ToByte("11111101", 2);
+                    data[24] &= Convert.ToByte("11111101", 2);
                 }
                 if (this.chkToggleSwitch64.Checked)
                 {
-                    data[0x18] &= Convert.ToByte("11111110", 2);
+                    data[24] &= Convert.ToByte("11111110", 2);
                 }
                 // The polling choice is stored inverted: index 0 sends 0xFF, index 1 sends 0xFE
                 // and index 3 sends 0xFC. Reordering or inserting items in cmbPolling changes the
                 // value written for every later entry.
-                data[0x19] = (byte) (0xff - this.cmbPolling.SelectedIndex);
+                data[25] = (byte) (0xff - this.cmbPolling.SelectedIndex);
                 // The report buffer is sized by the device, not by the payload. CopyTo throws
                 // ArgumentException unless FeatureReportLenght is at least 27, which is the 26
                 // payload bytes plus the leading byte.
-                byte[] buffer2 = new byte[device.FeatureReportLenght];
+                byte[] report = new byte[device.FeatureReportLenght];
                 // Offset 0 stays zero and the payload starts at offset 1, so data[n] is sent as
-                // buffer2[n + 1]. Any bytes past offset 26 remain zero.
-                buffer2[0] = 0;
-                data.CopyTo(buffer2, 1);
-                device.SendData(buffer2);
+                // report[n + 1]. Any bytes past offset 26 remain zero.
+                report[0] = 0;
+                data.CopyTo(report, 1);
+                device.SendData(report);
                 // MessageBox.Show blocks, so the two-byte send below happens only after the user
                 // closes the message.
                 MessageBox.Show("Configuration set");
-                SpecifiedDevice device2 = device;
                 // Both bytes of this buffer are zero. It goes to the same device after the
                 // configuration, and its length is 2 rather than FeatureReportLenght.
                 byte[] buffer = new byte[2];
-                device2.SendData(buffer);
+                device.SendData(buffer);
             }
         }
 
@@ -766,11 +764,11 @@ namespace Config
 
         private void btnDebug_Click(object sender, EventArgs e)
         {
-// ShowDialog opens the debug window modally and blocks this handler until it closes. ParentForm is
-// assigned first so the reference is in place when the window opens.
-Debug debug = new Debug();
-debug.ParentForm = this;
-debug.ShowDialog();
+            // ShowDialog opens the debug window modally and blocks this handler until it closes.
+            // ParentForm is assigned first so the reference is in place when the window opens.
+            Debug debug = new Debug();
+            debug.ParentForm = this;
+            debug.ShowDialog();
         }
     }
 }
