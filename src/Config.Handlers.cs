@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
-using Timer = System.Timers.Timer;
 
 namespace Config
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Timers;
 namespace Config
 {
     internal partial class Config : Form
